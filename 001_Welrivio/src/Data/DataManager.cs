@@ -11,6 +11,7 @@ using System.Collections.Specialized;
 using Welrivio.Log;
 using Welrivio.Mapping;
 using Welrivio.Driver;
+using Welrivio.Driver.Http;
 
 namespace Welrivio.Data
 {

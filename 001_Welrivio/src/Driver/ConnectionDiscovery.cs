@@ -204,7 +204,7 @@ namespace Welrivio.Driver
                     Log.Logger.LogMessage("RAPID", "ConnectionDiscovery:FindConnections(" + multicastIpAddress + ") - Invalid IP Address " + thisIP);
                     continue;
                 }
-                Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
+                System.Net.Sockets.Socket socket = new System.Net.Sockets.Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
                 this.SetupConnection(ref socket, ipAddr);
                 this.m_udpSockets.Add(socket);
                 Thread thread = new Thread(new ParameterizedThreadStart(this.ReceiveConnections));
@@ -325,7 +325,7 @@ namespace Welrivio.Driver
                     thread.Abort();
                 }
                 this.m_threadReceives.Clear();
-                foreach (Socket sock in this.m_udpSockets)
+                foreach (System.Net.Sockets.Socket sock in this.m_udpSockets)
                 {
                     sock.Close();
                 }
@@ -381,7 +381,7 @@ namespace Welrivio.Driver
         public void ReceiveConnections(object obj)
         {
             Log.Logger.LogMessage("RAPID", "ConnectionDiscovery:ReceiveConnections()");
-            Socket sock = (Socket)obj;
+            System.Net.Sockets.Socket sock = (System.Net.Sockets.Socket)obj;
             // Replies are read into a 1024-byte buffer, so any longer datagram is truncated or
             // rejected by ReceiveFrom.
             IPAddress multiAddr = IPAddress.Parse(this.m_listenIpAddress);
@@ -473,7 +473,7 @@ namespace Welrivio.Driver
                     continue;
                 }
                 IPEndPoint localEp = new IPEndPoint(ipAddr, 0);
-                Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
+                System.Net.Sockets.Socket socket = new System.Net.Sockets.Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
                 try
                 {
                     socket.Bind(localEp);
@@ -502,7 +502,7 @@ namespace Welrivio.Driver
         /// </summary>
         /// <param name="sock"></param>
         /// <param name="ipAddr"></param>
-        private void SetupConnection(ref Socket sock, IPAddress ipAddr)
+        private void SetupConnection(ref System.Net.Sockets.Socket sock, IPAddress ipAddr)
         {
             Log.Logger.LogMessage("RAPID", "ConnectionDiscovery:SetupConnection(socket, ipaddress)");
             try

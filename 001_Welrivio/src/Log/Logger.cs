@@ -8,7 +8,7 @@ namespace Welrivio.Log
 {
     public class Logger
     {
-        static string s_dirLocation = "" + Assembly.GetExecutingAssembly().Location.Substring(0, Assembly.GetExecutingAssembly().Location.LastIndexOf("\\"));
+        static string s_dirLocation = "" + Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
         static Dictionary<string, bool> s_enabledTable = null;
 
         public static string s_iniFile = "welrivio_log.ini";

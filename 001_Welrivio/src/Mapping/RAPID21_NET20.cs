@@ -162,7 +162,7 @@ namespace Welrivio.Driver.Socket
             catch (System.Exception e)
             {
                 Welrivio.Log.Logger.LogMessage("RAPID", "SslEvent(" + ipaddress + ", " + port + ") - Caught exception creating event channel " + ChanId() + "exc = " + e.Message);
-                throw new Welrivio.ConnectionException(e.Message);
+                throw new Welrivio.Driver.ConnectionException(e.Message);
             }
 
             Receive();
@@ -336,7 +336,7 @@ namespace Welrivio.Driver
         /// <returns>Output.</returns>
         private string Execute(string message, string options)
         {
-            if ((message == null) || (message.Length == 0)) throw new Welrivio.ConnectionException("No message specified");
+            if ((message == null) || (message.Length == 0)) throw new Welrivio.Driver.ConnectionException("No message specified");
 
             //Set up the process to start.
             try
@@ -397,14 +397,14 @@ namespace Welrivio.Driver
                         errmsg += "Unknown error";
                     }
 
-                    throw new Welrivio.ConnectionException(errmsg);
+                    throw new Welrivio.Driver.ConnectionException(errmsg);
                 }
 
                 return m_output;
             }
             catch (Exception e)
             {
-                throw new Welrivio.ConnectionException(e.Message);
+                throw new Welrivio.Driver.ConnectionException(e.Message);
             }
         }
 
@@ -436,7 +436,7 @@ namespace Welrivio.Driver
         #endregion
 
         #region local static
-        private static string s_dirLocation = Assembly.GetExecutingAssembly().Location.Substring(0, Assembly.GetExecutingAssembly().Location.LastIndexOf("\\"));
+        private static string s_dirLocation = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
         private const string GNUPG_ENCRYPT_OPTIONS = "--homedir . -ea --batch --trust-model always -r Engineer";
         private const string GNUPG_DECRYPT_OPTIONS = "--homedir . -da --batch -r Engineer";
         #endregion

@@ -79,7 +79,7 @@ namespace SENSE.Data
 
             m_eventDelegates = new Hashtable();
             // The connection type, name and rate are handed to the inner manager unchanged.
-            try { m_dataManager = new Welrivio.Data.DataManager( type, name, rate ); }
+            try { m_dataManager = new Welrivio.Data.DataManager( (Welrivio.Data.DataManager.ConnectionTypes) type, name, rate ); }
             catch ( Exception ex )
             {
                 throw new SENSE.Driver.ConnectionException( ex.Message );

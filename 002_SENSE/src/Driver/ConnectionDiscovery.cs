@@ -125,7 +125,7 @@ namespace SENSE.Driver
     {
       // Set before the inner engine is built, likely so its logger reads this file. Both
       // constructors must keep this order.
-      welrivio1.Log.Logger.s_iniFile = "OEM_log.ini";
+      Welrivio.Log.Logger.s_iniFile = "OEM_log.ini";
       m_connectionDiscovery = new welrivio1.ConnectionDiscovery();
       // Subscribed here so found readers can either be raised to callers or stored in the inner
       // list.
@@ -140,7 +140,7 @@ namespace SENSE.Driver
     /// listen to all available ports for a response.</param>
     public ConnectionDiscovery(string listenIpAddress)
     {
-      welrivio1.Log.Logger.s_iniFile = "OEM_log.ini";
+      Welrivio.Log.Logger.s_iniFile = "OEM_log.ini";
       // A null address is passed straight through. The doc comment says the driver then listens on
       // all available ports.
       m_connectionDiscovery =

@@ -42,7 +42,7 @@ namespace SENSE.Mapping
             // NullReferenceException here. That exception, and anything the library constructor
             // throws, reach the caller unconverted, because no try/catch surrounds construction.
             // The wrapper keeps only the library object built from Data, not dataManager itself.
-            m_modemManager = new Welrivio.Mapping.ModemManager(dataManager.Data);
+            m_modemManager = new Welrivio.Mapping.ModemManager((Welrivio.Data.DataManager)dataManager.Data);
         }
         #endregion
         #region Properties

@@ -1095,7 +1095,7 @@ namespace SENSE.Mapping
             {
                 // The typed overload picks a different inner overload; the enum value is passed
                 // unchanged.
-                return m_readerManager.RegisterEvent( id, type );
+                return m_readerManager.RegisterEvent( id, (Welrivio.Mapping.EventInfo.EventTypes) type );
             } //try
             catch ( Welrivio.Mapping.ReaderException ex )
             {
@@ -1151,7 +1151,7 @@ namespace SENSE.Mapping
             try
             {
                 // The enum value is passed unchanged.
-                return m_readerManager.UnregisterEvent( id, type );
+                return m_readerManager.UnregisterEvent( id, (Welrivio.Mapping.EventInfo.EventTypes) type );
             } //try
             catch ( Welrivio.Mapping.ReaderException ex )
             {
@@ -1208,7 +1208,7 @@ namespace SENSE.Mapping
             try
             {
                 // The parms collection is passed by reference, unchanged and unvalidated.
-                return m_readerManager.TriggerEvent( type, parms );
+                return m_readerManager.TriggerEvent( (Welrivio.Mapping.EventInfo.EventTypes) type, parms );
             } //try
             catch ( Welrivio.Mapping.ReaderException ex )
             {
@@ -1291,7 +1291,7 @@ namespace SENSE.Mapping
             try
             {
                 // Typed counterpart of EventsUnregister(string, string).
-                return m_readerManager.EventsUnregister( id, type );
+                return m_readerManager.EventsUnregister( id, (Welrivio.Mapping.EventInfo.EventTypes) type );
             } //try
             catch ( Welrivio.Mapping.ReaderException ex )
             {
@@ -1320,7 +1320,7 @@ namespace SENSE.Mapping
             try
             {
                 // Typed counterpart of EventsRegister(string, string).
-                return m_readerManager.EventsRegister( id, type );
+                return m_readerManager.EventsRegister( id, (Welrivio.Mapping.EventInfo.EventTypes) type );
             } //try
             catch ( Welrivio.Mapping.ReaderException ex )
             {
@@ -1349,7 +1349,7 @@ namespace SENSE.Mapping
             try
             {
                 // Typed counterpart of EventsTrigger(string); parms is forwarded as given.
-                return m_readerManager.EventsTrigger( type, parms );
+                return m_readerManager.EventsTrigger( (Welrivio.Mapping.EventInfo.EventTypes) type, parms );
             } //try
             catch ( Welrivio.Mapping.ReaderException ex )
             {

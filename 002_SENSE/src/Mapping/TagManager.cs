@@ -22,7 +22,7 @@ namespace SENSE.Mapping
             // dataManager must not be null: Data is read with no check, so a null argument gives
             // NullReferenceException rather than ConnectionException. Exceptions from the library
             // constructor are not translated either. This is the only assignment of m_tagManager.
-            m_tagManager = new Welrivio.Mapping.TagManager( dataManager.Data );
+            m_tagManager = new Welrivio.Mapping.TagManager( (Welrivio.Data.DataManager)dataManager.Data );
         }
 
         /// <summary>
