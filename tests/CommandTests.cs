@@ -1,0 +1,53 @@
+using System.Collections;
+using System.Collections.Specialized;
+using SENSE.Data;
+using Xunit;
+
+/// <summary>Jobs 1 and 2: the command channel over TCP and over TLS.</summary>
+[Collection("reader")]
+public class CommandTests
+{
+    static void RoundTrip(DataManager.ConnectionTypes type)
+    {
+        DataManager dm = new DataManager(type, "127.0.0.1", 5000);
+        dm.OpenConnection();
+        Assert.True(dm.Live);
+        Assert.Equal("DockDoor1", dm.Get("info.name"));
+        dm.Set("user.var2", type + " value");
+        Assert.Equal(type + " value", dm.Get("user.var2"));
+
+        Hashtable status = dm.Exec("reader.check_status", (string)null);
+        Assert.Equal(3, status.Count);
+        Assert.Equal("http", ((Hashtable)status[2])["program"]);
+        NameValueCollection nvc = new NameValueCollection();
+        nvc["program"] = "snmp";
+        Assert.Equal("running", dm.Exec("reader.check_service", nvc)["state"]);
+        Assert.Equal("ok guest", dm.Send("reader.who_am_i()"));
+        dm.SetTimeout(2000);
+
+        SENSE.Mapping.ReaderException e = Assert.Throws<SENSE.Mapping.ReaderException>(() => dm.Get("no_such.variable"));
+        Assert.Equal("error.parser.unknown_variable", e.ErrorMessage);
+        Assert.Throws<SENSE.Mapping.ReaderException>(() => dm.Exec("reader.no_such_call", "(a=1)"));
+        dm.Close();
+        Assert.False(dm.Live);
+    }
+
+    [Fact]
+    public void CommandsOverTcp()
+    {
+        RoundTrip(DataManager.ConnectionTypes.SOCKET);
+
+        // the vendor core: the same reader error with its description
+        Welrivio.Data.DataManager w = new Welrivio.Data.DataManager(Welrivio.Data.DataManager.ConnectionTypes.SOCKET, "127.0.0.1", 5000);
+        w.OpenConnection();
+        Welrivio.Mapping.ReaderException re = Assert.Throws<Welrivio.Mapping.ReaderException>(() => w.Set("bogus", "1"));
+        Assert.Equal("Command contained an unknown variable.", re.ErrorDescription);
+        w.Close();
+    }
+
+    [Fact]
+    public void CommandsOverTls()
+    {
+        RoundTrip(DataManager.ConnectionTypes.SECURED);
+    }
+}
