@@ -106,6 +106,18 @@ namespace ReaderStandIn
                 Log("firmware rolled back to " + Vars["version.sw"]);
                 return "ok";
             };
+            Functions["reader.upgrade_firmware"] = (s, a) =>
+            {
+                Admin(s);
+                string file = Arg(a, "filename");
+                string name = file.Substring(file.LastIndexOf('/') + 1);
+                if (!file.StartsWith("/tmp/") || !Firmware.Contains(name))
+                    throw new ReaderError("error.fwupdate.processing_error");
+                Vars["version.rollback"] = Var("version.sw");
+                Vars["version.sw"] = System.IO.Path.GetFileNameWithoutExtension(name);
+                Log("firmware upgraded from " + file);
+                return "ok";
+            };
             Functions["reader.view_log"] = (s, a) => Groups(s_log.Select((line, i) => "line=" + (i + 1) + ", text=" + line));
 
             Functions["reader.profile.save"] = (s, a) => { s_profiles[Arg(a, "filename")] = new Dictionary<string, string>(Vars); return "ok"; };
@@ -170,8 +182,5 @@ namespace ReaderStandIn
             Functions["reader.events.query_bind"] = Functions["reader.query_bind"];
         }
 
-        static void StartNetwork()
-        {
-        }
     }
 }

@@ -509,7 +509,6 @@ namespace Welrivio.Driver
             {
                 EndPoint localEP = new IPEndPoint(ipAddr, CONST_LISTEN_PORT);
                 IPAddress mcastIPAddr = IPAddress.Parse(this.m_listenIpAddress);
-                sock.SetSocketOption(SocketOptionLevel.Udp, SocketOptionName.Debug, 1);
                 // ReuseAddress lets several sockets bind the shared listen port, so a restart or
                 // another listener does not fail with address-in-use.
                 sock.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, 1);
