@@ -52,6 +52,7 @@ namespace ReaderStandIn
             OldFirmware = Array.IndexOf(args, "--old-firmware") >= 0;
             LoadData();
             AddReaderFunctions();
+            AddOtherFunctions();
             s_certificate = MakeCertificate();
             Listen(50007, false, ServeCommands);
             Listen(50008, false, ServeEvents);
@@ -132,7 +133,10 @@ namespace ReaderStandIn
                                 ssl.AuthenticateAsServer(s_certificate, false, System.Security.Authentication.SslProtocols.Tls12, false);
                                 stream = ssl;
                             }
-                            serve(stream);
+                            string entry = "local=127.0.0.1:" + port + ", remote=" + client.Client.RemoteEndPoint;
+                            lock (Lock) { Connections.Add(entry); }
+                            try { serve(stream); }
+                            finally { lock (Lock) { Connections.Remove(entry); } }
                         }
                         catch (Exception) { }
                         client.Close();
