@@ -25,6 +25,39 @@ namespace ReaderStandIn
                 string dir = a.ContainsKey("dir") ? a["dir"].Trim('/') + "/" : "";
                 return "ok " + string.Join(" ", Settings["time_zones"].Split(' ').Where(z => z.StartsWith(dir)));
             };
+            Functions["modem.antennas.perform_check"] = (s, a) =>
+            {
+                string[] connected = Settings["antennas.connected"].Split(' ');
+                int ports = int.Parse(Var("antennas.port_count"));
+                Vars["antennas.detected"] = string.Join(" ", connected);
+                return "ok " + string.Join(" ", Enumerable.Range(1, ports).Select(
+                    n => n + ":" + (connected.Contains(n.ToString()) ? "connected" : "not_connected")));
+            };
+            Functions["modem.control.inventory.perform_rounds"] = (s, a) =>
+            {
+                int rounds = Number(a, "rounds");
+                int seen = 0;
+                for (int i = 0; i < rounds; i++)
+                    seen = Inventory("").Count;
+                Raise("event.status.inventory_rounds_complete rounds=" + rounds + ", tags=" + seen);
+                return "ok";
+            };
+            Functions["modem.radio.rf_survey"] = (s, a) =>
+            {
+                // a reading per frequency step across the span around the centre frequency; the
+                // measured level is the plain noise floor from reader.txt
+                int rbw = Number(a, "rbw"), span = Number(a, "span"), center = Number(a, "center_freq");
+                if (rbw == 0 || span < rbw)
+                    throw new ReaderError("error.parser.value_out_of_range");
+                return Groups(Enumerable.Range(0, span / rbw + 1).Select(
+                    i => "freq=" + (center - span / 2 + i * rbw) + ", power=" + Settings["noise_floor"]));
+            };
+            Functions["modem.protocol.isoc.physical.set"] = (s, a) =>
+            {
+                SetFrom(a, "modem.protocol.isoc.physical.", "tari", "data_1_length", "return_link_freq", "interrogator_mode",
+                    "pilot_tone", "tr_encoding", "rt_modulation", "modulation_depth");
+                return "ok";
+            };
             Functions["com.network.connection_table"] = (s, a) => Groups(Connections);
             Functions["com.network.ping"] = (s, a) =>
             {

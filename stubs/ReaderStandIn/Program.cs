@@ -53,6 +53,7 @@ namespace ReaderStandIn
             LoadData();
             AddReaderFunctions();
             AddOtherFunctions();
+            AddTagFunctions();
             s_certificate = MakeCertificate();
             Listen(50007, false, ServeCommands);
             Listen(50008, false, ServeEvents);
