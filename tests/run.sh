@@ -22,4 +22,4 @@ gpg --homedir "$STANDIN_GPG_HOME" --export Engineer | gpg --homedir "$RUN_DIR" -
 
 export LD_PRELOAD="$ROOT/stubs/ptyshim/bin/libptyshim.so"
 XUNIT="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net452/xunit.console.exe"
-unshare -n sh -c "ip link set lo up && mono '$XUNIT' '$RUN_DIR/Tests.dll' -noshadow -parallel none ${XUNIT_ARGS:-}"
+unshare -n sh -c "ip link set lo up && mono '$XUNIT' '$RUN_DIR/Tests.dll' -noshadow -parallel none"
