@@ -68,13 +68,7 @@ namespace ReaderStandIn
         {
             if (request.StartsWith("-----BEGIN PGP MESSAGE-----"))
                 request = Decrypt(request);
-            Dictionary<string, string> fields = new Dictionary<string, string>();
-            foreach (string pair in request.Trim().Split(','))
-            {
-                int eq = pair.IndexOf('=');
-                if (eq > 0)
-                    fields[pair.Substring(0, eq)] = pair.Substring(eq + 1);
-            }
+            Dictionary<string, string> fields = ParseArgs(request.Trim());
             string method;
             if (!request.StartsWith("Saturn,") || !fields.TryGetValue("method", out method))
                 return null;

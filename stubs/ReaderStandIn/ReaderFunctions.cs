@@ -21,11 +21,10 @@ namespace ReaderStandIn
             s_log.Add(DateTime.Now.ToString("HH:mm:ss") + " " + text);
         }
 
-        static string Admin(Session s)
+        static void Admin(Session s)
         {
             if (s.Level != "admin")
                 throw new ReaderError("error.parser.permission_failure");
-            return "ok";
         }
 
         static Channel ChannelOf(Dictionary<string, string> a)

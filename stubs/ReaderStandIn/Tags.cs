@@ -27,7 +27,6 @@ namespace ReaderStandIn
     {
         public static List<Tag> Field = new List<Tag>();
         static List<Seen> s_db = new List<Seen>();
-        static readonly string[] Memory = { "tag_id", "tid", "user_data", "access_pwd", "kill_pwd" };
         static readonly Dictionary<string, string> LockNames = new Dictionary<string, string>
             { { "ID", "tag_id" }, { "TID", "tid" }, { "USER_DATA", "user_data" }, { "ACCESS_PWD", "access_pwd" }, { "KILL_PWD", "kill_pwd" } };
 
@@ -35,10 +34,7 @@ namespace ReaderStandIn
         {
             foreach (KeyValuePair<string, string> setting in Settings.Where(s => s.Key.StartsWith("tag.")))
             {
-                Tag tag = new Tag();
-                foreach (string pair in setting.Value.Split(','))
-                    tag[pair.Split('=')[0].Trim()] = pair.Split('=')[1].Trim();
-                Field.Add(tag);
+                Field.Add(new Tag { Fields = ParseArgs(setting.Value) });
             }
         }
 
