@@ -155,6 +155,11 @@ public class ManagerTests
         Assert.Equal(new[] { "914000", "914500", "915000", "915500", "916000" }, survey.GetValues("freq"));
         Assert.True(modem.ControlInventoryPerformRounds("2", "true"));
         Assert.Equal("41", modem.DiagCurrentTemperature);
+        Assert.True(modem.ProtocolIsocConfTest("query", "2"));
+        Hashtable log = new ReaderManager(dm).ViewLog("system");
+        Assert.Contains("conf test query on antenna 2", (string)((Hashtable)log[log.Count])["text"]);
+        Assert.False(modem.ProtocolIsocConfTest("query", "5"));
+        Assert.Equal("error.parser.value_out_of_range", modem.LastErrorMessage);
         Reset(dm);
     }
 

@@ -52,6 +52,15 @@ namespace ReaderStandIn
                 return Groups(Enumerable.Range(0, span / rbw + 1).Select(
                     i => "freq=" + (center - span / 2 + i * rbw) + ", power=" + Settings["noise_floor"]));
             };
+            Functions["modem.protocol.isoc.conf_test"] = (s, a) =>
+            {
+                string command = Arg(a, "command");
+                int antenna = Number(a, "antenna");
+                if (antenna < 1 || antenna > int.Parse(Var("antennas.port_count")))
+                    throw new ReaderError("error.parser.value_out_of_range");
+                Log("conf test " + command + " on antenna " + antenna);
+                return "ok";
+            };
             Functions["modem.protocol.isoc.physical.set"] = (s, a) =>
             {
                 SetFrom(a, "modem.protocol.isoc.physical.", "tari", "data_1_length", "return_link_freq", "interrogator_mode",
