@@ -49,5 +49,10 @@ public class CommandTests
     public void CommandsOverTls()
     {
         RoundTrip(DataManager.ConnectionTypes.SECURED);
+
+        // the reader's certificate is checked: it names 127.0.0.1, not localhost
+        DataManager byName = new DataManager(DataManager.ConnectionTypes.SECURED, "localhost", 5000);
+        Assert.Throws<SENSE.Driver.ConnectionException>(() => byName.OpenConnection());
+        Assert.Null(byName.GetEventChannel((sender, e) => { }));
     }
 }

@@ -26,6 +26,9 @@ public class StandIn : IDisposable
         psi.RedirectStandardOutput = true;
         m_process = Process.Start(psi);
         Assert.Equal("reader stand-in ready on 127.0.0.1", m_process.StandardOutput.ReadLine());
+        // TLS connections check the reader's certificate: trust the stand-in's own, in the trust
+        // store that tests/run.sh gives the run (XDG_CONFIG_HOME).
+        Process.Start("cert-sync", "--quiet --user " + Path.Combine(Path.GetTempPath(), "reader-standin-cert", "cert.pem")).WaitForExit();
     }
 
     void Stop()

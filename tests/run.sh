@@ -14,9 +14,11 @@ gcc -shared -fPIC -o stubs/ptyshim/bin/libptyshim.so stubs/ptyshim/ptyshim.c -ld
 # working folder (xunit runs in the test assembly's folder; gpg --homedir .) holds its public key
 # for EncryptUpdate.
 export STANDIN_GPG_HOME="$(mktemp -d)"
+# The run's own trust store for TLS: the tests add the stand-in's certificate to it.
+export XDG_CONFIG_HOME="$(mktemp -d)"
 RUN_DIR="$ROOT/tests/bin/Debug/net48"
 rm -f "$RUN_DIR"/pubring.kbx* "$RUN_DIR"/trustdb.gpg && chmod 700 "$RUN_DIR"
-trap 'gpgconf --homedir "$STANDIN_GPG_HOME" --kill all; gpgconf --homedir "$RUN_DIR" --kill all; rm -rf "$STANDIN_GPG_HOME"' EXIT
+trap 'gpgconf --homedir "$STANDIN_GPG_HOME" --kill all; gpgconf --homedir "$RUN_DIR" --kill all; rm -rf "$STANDIN_GPG_HOME" "$XDG_CONFIG_HOME"' EXIT
 gpg --homedir "$STANDIN_GPG_HOME" --batch --quiet --passphrase '' --quick-gen-key Engineer default default never
 gpg --homedir "$STANDIN_GPG_HOME" --export Engineer | gpg --homedir "$RUN_DIR" --batch --quiet --import
 

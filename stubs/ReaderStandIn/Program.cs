@@ -86,7 +86,7 @@ namespace ReaderStandIn
         {
             string dir = Path.Combine(Path.GetTempPath(), "reader-standin-cert");
             string pfx = Path.Combine(dir, "reader.pfx");
-            if (!File.Exists(pfx))
+            if (!File.Exists(pfx) || new X509Certificate2(pfx, "").NotAfter < DateTime.Now)
             {
                 Directory.CreateDirectory(dir);
                 Run("openssl", "req -x509 -newkey rsa:2048 -nodes -days 30 -subj /CN=127.0.0.1 -keyout key.pem -out cert.pem", dir);

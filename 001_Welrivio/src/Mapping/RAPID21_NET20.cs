@@ -293,8 +293,7 @@ namespace Welrivio.Driver.Socket
         }
         private static bool OnCertificateValidation(object sender, System.Security.Cryptography.X509Certificates.X509Certificate certificate, System.Security.Cryptography.X509Certificates.X509Chain chain, System.Net.Security.SslPolicyErrors sslPolicyErrors)
         {
-            // Hard-coded to pretend that all certificates are OK.
-            return true;
+            return sslPolicyErrors == System.Net.Security.SslPolicyErrors.None;
         }
     }
 }

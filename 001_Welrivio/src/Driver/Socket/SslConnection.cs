@@ -200,7 +200,7 @@ namespace Welrivio.Driver.Socket
 
         private static bool OnCertificateValidation(Object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors)
         {
-            return true;
+            return sslPolicyErrors == SslPolicyErrors.None;
         }
 
         #endregion
