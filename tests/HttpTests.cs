@@ -52,6 +52,9 @@ public class HttpTests
         DataManager dm = Admin();
         ConfigurationManager cm = new ConfigurationManager(dm);
         Assert.True(cm.GetConfigurationFromReader());
+        // each request gives its connection back: a third one does not wait for a free one
+        Assert.True(cm.GetConfigurationFromReader());
+        Assert.True(cm.GetConfigurationFromReader());
         Assert.Equal("DockDoor1", cm.GetProperty("info.name"));
         Assert.Equal("R-100", cm.ConfigurationProperties["info.model"]);
 

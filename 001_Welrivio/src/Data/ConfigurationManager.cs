@@ -230,6 +230,7 @@ namespace Welrivio.Data
                     xml += line;
                 }
             }
+            sr.Close();
 
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.XmlResolver = null;
