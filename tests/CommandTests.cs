@@ -15,6 +15,10 @@ public class CommandTests
         Assert.Equal("DockDoor1", dm.Get("info.name"));
         dm.Set("user.var2", type + " value");
         Assert.Equal(type + " value", dm.Get("user.var2"));
+        // a reply longer than one read, its end split across two reads
+        string text = new string('x', 1019);
+        dm.Set("user.var2", text);
+        Assert.Equal(text, dm.Get("user.var2"));
 
         Hashtable status = dm.Exec("reader.check_status", (string)null);
         Assert.Equal(3, status.Count);

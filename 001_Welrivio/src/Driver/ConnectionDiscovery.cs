@@ -196,9 +196,8 @@ namespace Welrivio.Driver
             foreach (IPAddress ipAddr in Dns.GetHostEntry(hostName).AddressList)
             {
                 String thisIP = ipAddr.ToString();
-                // An address string containing "::" is treated as IPv6 and skipped, because the
-                // sockets here are InterNetwork only.
-                if (thisIP.Contains("::"))
+                // IPv6 addresses are skipped, because the sockets here are InterNetwork only.
+                if (ipAddr.AddressFamily != AddressFamily.InterNetwork)
                 {
                     // v6, ignore
                     Log.Logger.LogMessage("RAPID", "ConnectionDiscovery:FindConnections(" + multicastIpAddress + ") - Invalid IP Address " + thisIP);
@@ -466,7 +465,7 @@ namespace Welrivio.Driver
             foreach(IPAddress ipAddr in Dns.GetHostEntry(hostName).AddressList) 
             {
                 String thisIP = ipAddr.ToString();
-                if (thisIP.Contains("::")) 
+                if (ipAddr.AddressFamily != AddressFamily.InterNetwork) 
                 {
                     // v6, ignore
                     Log.Logger.LogMessage("RAPID", "ConnectionDiscovery:SendRequest(" + fInfoStr + ", " + dest + ") - Invalid IP Address " + thisIP);

@@ -140,7 +140,7 @@ namespace Welrivio.Driver.Socket
                     rcvLen = m_sslStream.Read(rcvBuf, 0, rcvBuf.Length);
                     data = System.Text.Encoding.ASCII.GetString(rcvBuf, 0, rcvLen);
                     sb.Append(data);
-                } while ((data.IndexOf("\r\n\r\n") == -1) && (rcvLen != 0));
+                } while ((sb.ToString().IndexOf("\r\n\r\n") == -1) && (rcvLen != 0));
 
                 data = sb.ToString();
 

@@ -95,7 +95,7 @@ namespace Welrivio.Driver.Socket
                     count = m_sslStream.Read(buffer, 0, buffer.Length);
                     if (count == 1024)
                     {
-                        data = Encoding.ASCII.GetString(buffer, 0, count - 1);
+                        data = Encoding.ASCII.GetString(buffer, 0, count);
                     }
                     else
                     {
@@ -103,7 +103,7 @@ namespace Welrivio.Driver.Socket
                     }
                     strBldr.Append(data);
                 }
-                while (((data.IndexOf("\r\n\r\n") == -1) && (count != 0)));
+                while (((strBldr.ToString().IndexOf("\r\n\r\n") == -1) && (count != 0)));
                 Logger.LogMessage("RAPID", "SslConnection:Send(" + command + ") - Parsing Response"
                                                                 + this.m_ipAddress);
                 String requestData = String.Empty;
