@@ -180,9 +180,10 @@ namespace Welrivio.Driver
             // otherwise the new sockets could not bind the listen port on the same addresses and
             // replies would be counted twice.
             this.Stop();
-            // The list is cleared without its lock, so a receive thread already past Stop's abort
-            // could still add to it.
-            this.m_readerList.Clear();
+            lock (this.m_readerList)
+            {
+                this.m_readerList.Clear();
+            }
 
             lock(m_bytesReceivedLock)
             {
@@ -381,10 +382,10 @@ namespace Welrivio.Driver
         {
             Log.Logger.LogMessage("RAPID", "ConnectionDiscovery:ReceiveConnections()");
             System.Net.Sockets.Socket sock = (System.Net.Sockets.Socket)obj;
-            // Replies are read into a 1024-byte buffer, so any longer datagram is truncated or
-            // rejected by ReceiveFrom.
+            // The buffer holds the largest UDP datagram, so no reply is truncated or rejected by
+            // ReceiveFrom.
             IPAddress multiAddr = IPAddress.Parse(this.m_listenIpAddress);
-            Byte[] receiveBytes = new Byte[1024];
+            Byte[] receiveBytes = new Byte[65536];
             IPEndPoint multiEndPt = new IPEndPoint(multiAddr, CONST_LISTEN_PORT);
             EndPoint remoteEndPt = new IPEndPoint(IPAddress.Any, 0);
             try
@@ -478,16 +479,17 @@ namespace Welrivio.Driver
                     socket.Bind(localEp);
                     socket.Connect(destEp);
                     // Connect on a UDP socket only sets the default destination. If Connected were
-                    // false, the socket would be left open without sending.
+                    // false, the socket would be closed without sending.
                     if (socket.Connected)
                     {
                         int bytesSent = socket.Send(sendBytes);
                         this.m_bytesSent += bytesSent;
-                        socket.Close();
                     }
+                    socket.Close();
                 }
                 catch (Exception e)
                 {
+                    socket.Close();
                     Log.Logger.LogMessage("RAPID", "ConnectionDiscovery:SendRequest(" + fInfoStr + ", " + dest + "): e = " + e.Message);
                     // The first interface that fails stops the loop, so interfaces later in the
                     // address list get no request.

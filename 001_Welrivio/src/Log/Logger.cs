@@ -17,10 +17,11 @@ namespace Welrivio.Log
         {
             if (s_enabledTable == null)
             {
+                FileStream fileStream = null;
                 try
                 {
                     s_enabledTable = new Dictionary<string, bool>();
-                    FileStream fileStream = new FileStream(s_dirLocation + "\\" + s_iniFile, FileMode.Open, FileAccess.Read);
+                    fileStream = new FileStream(s_dirLocation + "\\" + s_iniFile, FileMode.Open, FileAccess.Read);
                     StreamReader rdr = new StreamReader(fileStream);
                     string line = null;
                     while ((line = rdr.ReadLine()) != null)
@@ -42,6 +43,7 @@ namespace Welrivio.Log
                 }
                 catch (Exception e)
                 {
+                    if (fileStream != null) fileStream.Close();
                     s_enabledTable = null;
                     return;
                 }

@@ -162,6 +162,7 @@ namespace Welrivio.Driver.Socket
             catch (System.Exception e)
             {
                 Welrivio.Log.Logger.LogMessage("RAPID", "SslEvent(" + ipaddress + ", " + port + ") - Caught exception creating event channel " + ChanId() + "exc = " + e.Message);
+                if (m_tcpClient != null) m_tcpClient.Close();
                 throw new Welrivio.Driver.ConnectionException(e.Message);
             }
 
@@ -245,17 +246,18 @@ namespace Welrivio.Driver.Socket
                         so.m_sb = new System.Text.StringBuilder();
                     }
 
-                    string[] messages = temp.Split("\r\n\r\n".ToCharArray());
+                    string[] messages = temp.Split(new string[] { "\r\n\r\n" }, StringSplitOptions.None);
 
                     foreach (string message in messages)
                     {
-                        if ((m_delegateAsyncOperations != null) && (message != null) && (message.Trim().Length > 0))
+                        EventFound delegateAsyncOperations = m_delegateAsyncOperations;
+                        if ((delegateAsyncOperations != null) && (message != null) && (message.Trim().Length > 0))
                         {
                             Welrivio.Mapping.EventInfo eventInfo = new Welrivio.Mapping.EventInfo();
 
                             eventInfo.Data = message;
                             eventInfo.IPAddress = m_ipAddress;
-                            m_delegateAsyncOperations(this, eventInfo);
+                            delegateAsyncOperations(this, eventInfo);
                         }
                     }
 
@@ -348,17 +350,17 @@ namespace Welrivio.Driver
                 psi.RedirectStandardError = true;
                 psi.RedirectStandardInput = true;
                 psi.RedirectStandardOutput = true;
-                //Start up the process and write the message to standard input.
+                //Start up the process and threads to read the standard output and error.
                 m_process = Process.Start(psi);
-                m_process.StandardInput.Write(message);
-                m_process.StandardInput.Flush();
-                m_process.StandardInput.Close();
-
-                //Start up threads to read the standard output and error.
                 System.Threading.Thread stdoutThread = new System.Threading.Thread(new System.Threading.ThreadStart(this.StandardOutputReader));
                 stdoutThread.Start();
                 System.Threading.Thread stderrThread = new System.Threading.Thread(new System.Threading.ThreadStart(this.StandardErrorReader));
                 stderrThread.Start();
+
+                //Write the message to standard input.
+                m_process.StandardInput.Write(message);
+                m_process.StandardInput.Flush();
+                m_process.StandardInput.Close();
 
                 //Wait for the process to exit (or time out after 10 seconds).
                 if (m_process.WaitForExit(10000))
@@ -404,6 +406,10 @@ namespace Welrivio.Driver
             catch (Exception e)
             {
                 throw new Welrivio.Driver.ConnectionException(e.Message);
+            }
+            finally
+            {
+                if (m_process != null) m_process.Close();
             }
         }
 

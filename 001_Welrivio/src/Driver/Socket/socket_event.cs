@@ -89,11 +89,18 @@ namespace Welrivio.Driver.Socket
                 {
                     Logger.LogMessage("RAPID" , "SocketEvent(" + ipaddress + ", " + port + ") - Connected event channel " + ChanId());
                     Stream stream = new NetworkStream(this.m_clientSocket);
-                    StreamReader streamReader = new StreamReader(stream);
+                    // The line is read byte by byte, so what the reader sends right after it stays
+                    // on the socket for the receive loop.
+                    StringBuilder lineBuilder = new StringBuilder();
+                    int next;
+                    while ((next = stream.ReadByte()) != -1 && next != '\n')
+                    {
+                        lineBuilder.Append((char)next);
+                    }
                         // Blocks until the reader sends its first line. For example, "id=42" gives
                         // the id "42". A line with no '=' leaves the id empty and the channel
                         // still opens.
-                        string line = streamReader.ReadLine();
+                        string line = (next == -1 && lineBuilder.Length == 0) ? null : lineBuilder.ToString().TrimEnd('\r');
                         string[] kvpair = line.Split("=".ToCharArray());
                         if (kvpair.Length >= 2)
                         {
@@ -110,6 +117,7 @@ namespace Welrivio.Driver.Socket
             catch (Exception e)
             {
       			Logger.LogMessage("RAPID" , "SocketEvent(" + ipaddress + ", " + port + ") - Caught exception creating event channel " + ChanId() + "exc = " + e.Message);
+                if (this.m_clientSocket != null) this.m_clientSocket.Close();
                 // Every failure, including a parse error or a null line, is rethrown as
                 // ConnectionException carrying the original message.
                 throw new Welrivio.Driver.ConnectionException(e.Message);
@@ -211,15 +219,16 @@ namespace Welrivio.Driver.Socket
                 }
               }
 
-              string[] responses = content.Split("\r\n\r\n".ToCharArray());
+              string[] responses = content.Split(new string[] { "\r\n\r\n" }, StringSplitOptions.None);
               foreach (string resp in responses)
               {
-                if (m_eventFound != null && resp != null && resp.Trim().Length > 0)
+                EventFound eventFound = m_eventFound;
+                if (eventFound != null && resp != null && resp.Trim().Length > 0)
                 {
                   EventInfo ev = new EventInfo();
                   ev.Data = resp;
                   ev.IPAddress = m_ipAddress;
-                  m_eventFound(this, ev);
+                  eventFound(this, ev);
                 }
               }
 
