@@ -1,5 +1,7 @@
+using System;
 using System.Collections;
 using System.Collections.Specialized;
+using System.Threading;
 using SENSE.Data;
 using Xunit;
 
@@ -36,6 +38,11 @@ public class CommandTests
         Assert.False(dm.Live);
     }
 
+    static int Connections(Welrivio.Data.DataManager dm)
+    {
+        return dm.Send("com.network.connection_table()").Split(new string[] { "remote=" }, StringSplitOptions.None).Length - 1;
+    }
+
     [Fact]
     public void CommandsOverTcp()
     {
@@ -46,6 +53,17 @@ public class CommandTests
         w.OpenConnection();
         Welrivio.Mapping.ReaderException re = Assert.Throws<Welrivio.Mapping.ReaderException>(() => w.Set("bogus", "1"));
         Assert.Equal("Command contained an unknown variable.", re.ErrorDescription);
+
+        // Dispose releases the connection: the reader's connection table drops it
+        int before = Connections(w);
+        using (DataManager held = new DataManager(DataManager.ConnectionTypes.SOCKET, "127.0.0.1", 5000))
+        {
+            held.OpenConnection();
+            held.Get("info.name");
+            Assert.Equal(before + 1, Connections(w));
+        }
+        for (int i = 0; i < 50 && Connections(w) > before; i++) Thread.Sleep(100);
+        Assert.Equal(before, Connections(w));
         w.Close();
     }
 

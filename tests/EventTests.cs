@@ -4,7 +4,6 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
-using System.Threading.Tasks;
 using SENSE.Data;
 using SENSE.Mapping;
 using Xunit;
@@ -77,20 +76,22 @@ public class EventTests
         // a reader on another loopback address that sends its id line, then two events, at once
         TcpListener reader = new TcpListener(IPAddress.Parse("127.0.0.2"), 50008);
         reader.Start();
-        Task<TcpClient> serve = Task.Run(() =>
+        TcpClient client = null;
+        Thread serve = new Thread(() =>
         {
-            TcpClient client = reader.AcceptTcpClient();
+            client = reader.AcceptTcpClient();
             byte[] bytes = Encoding.ASCII.GetBytes("event.connection id=7\r\n\r\n" +
                 "event.tag.report tag_id=0x3000AD\r\n\r\nevent.tag.report tag_id=0x3000AE,\r\nantenna=3\r\n\r\n");
             client.GetStream().Write(bytes, 0, bytes.Length);
-            return client;
         });
+        serve.Start();
         DataManager dm = new DataManager(DataManager.ConnectionTypes.SOCKET, "127.0.0.2", 5000);
         Inbox inbox = new Inbox();
         Assert.Equal("7", dm.GetEventChannel(inbox.Add));
         Assert.Equal("0x3000AD", inbox.Wait(1).GetParameter("tag_id"));
         Assert.Equal("3", inbox.Wait(2).GetParameter("antenna"));
-        serve.Result.Close();
+        serve.Join();
+        client.Close();
         reader.Stop();
     }
 

@@ -95,6 +95,7 @@ namespace Welrivio.Driver.Socket
         private System.Net.Security.SslStream m_sslStream;
         private string m_ipAddress;
         private int m_ipPort;
+        private string m_afterHeader = "";
 
         public event Driver.EventFound EventFoundEvent
         {
@@ -144,10 +145,11 @@ namespace Welrivio.Driver.Socket
 
                 data = sb.ToString();
 
-                //remove response header
+                //remove response header; what followed it in the same read waits for the receive loop
                 rcvLen = data.IndexOf("\r\n\r\n");
                 if (rcvLen != -1)
                 {
+                    m_afterHeader = data.Substring(rcvLen + 4);
                     data = data.Substring(0, rcvLen);
                 }
 
@@ -193,6 +195,7 @@ namespace Welrivio.Driver.Socket
             {
                 StateObject so = new StateObject();
                 so.m_workSsl = m_sslStream;
+                so.m_sb.Append(m_afterHeader);
                 IAsyncResult ar = m_sslStream.BeginRead(so.m_buffer, 0, 1024, new AsyncCallback(this.ReceiveCallback), so);
                 Welrivio.Log.Logger.LogMessage("RAPID", "SslEvent:Receive() - Started asynchronous receiving " + ChanId());
             }

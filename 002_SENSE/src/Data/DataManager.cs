@@ -339,11 +339,13 @@ namespace SENSE.Data
         } //end
 
         /// <summary>
-        /// Only drops the reference; Close is not called, so close the connection first if needed.
+        /// Releases the inner manager's connection and event channels, then drops the reference.
         /// Afterwards guarded calls throw ConnectionException and Data is null.
         /// </summary>
         public void Dispose()
         {
+            if ( m_dataManager != null )
+                m_dataManager.Dispose();
             m_dataManager = null;
         } //end
     } //end class
