@@ -485,16 +485,18 @@ namespace Welrivio.Driver
                         int bytesSent = socket.Send(sendBytes);
                         this.m_bytesSent += bytesSent;
                     }
-                    socket.Close();
                 }
                 catch (Exception e)
                 {
-                    socket.Close();
                     Log.Logger.LogMessage("RAPID", "ConnectionDiscovery:SendRequest(" + fInfoStr + ", " + dest + "): e = " + e.Message);
                     // The first interface that fails stops the loop, so interfaces later in the
                     // address list get no request.
                     ConnectionException ce = new ConnectionException(e.Message);
                     throw ce;
+                }
+                finally
+                {
+                    socket.Close();
                 }
             }
         }
