@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.Linq;
 using System.Threading;
 using SENSE.Data;
 using Xunit;
@@ -38,9 +40,9 @@ public class CommandTests
         Assert.False(dm.Live);
     }
 
-    static int Connections(Welrivio.Data.DataManager dm)
+    static List<string> Connections(Welrivio.Data.DataManager dm)
     {
-        return dm.Send("com.network.connection_table()").Split(new string[] { "remote=" }, StringSplitOptions.None).Length - 1;
+        return dm.Send("com.network.connection_table()").Split('(', ')').Where(c => c.Contains("remote=")).ToList();
     }
 
     [Fact]
@@ -55,15 +57,16 @@ public class CommandTests
         Assert.Equal("Command contained an unknown variable.", re.ErrorDescription);
 
         // Dispose releases the connection: the reader's connection table drops it
-        int before = Connections(w);
+        List<string> before = Connections(w);
+        string entry;
         using (DataManager held = new DataManager(DataManager.ConnectionTypes.SOCKET, "127.0.0.1", 5000))
         {
             held.OpenConnection();
             held.Get("info.name");
-            Assert.Equal(before + 1, Connections(w));
+            entry = Assert.Single(Connections(w).Except(before));
         }
-        for (int i = 0; i < 50 && Connections(w) > before; i++) Thread.Sleep(100);
-        Assert.Equal(before, Connections(w));
+        for (int i = 0; i < 50 && Connections(w).Contains(entry); i++) Thread.Sleep(100);
+        Assert.DoesNotContain(entry, Connections(w));
         w.Close();
     }
 
