@@ -56,12 +56,12 @@ namespace Welrivio.Driver.Socket
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.m_eventFound = (EventFound)System.Delegate.Combine(this.m_eventFound, value);
+                this.m_eventFound += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.m_eventFound = (EventFound)System.Delegate.Remove(this.m_eventFound, value);
+                this.m_eventFound -= value;
             }
         }
 
@@ -78,8 +78,7 @@ namespace Welrivio.Driver.Socket
             try
             {
                 Logger.LogMessage("RAPID" , "SocketEvent(" + ipaddress + ", " + port + ") - Creating event channel " + ChanId());
-                IPAddress ipaddress2 = IPAddress.Parse(ipaddress);
-                IPEndPoint remoteEP = new IPEndPoint(ipaddress2, port);
+                IPEndPoint remoteEP = new IPEndPoint(IPAddress.Parse(ipaddress), port);
                 this.m_clientSocket = new Socket(remoteEP.AddressFamily, SocketType.Stream, ProtocolType.Tcp);
                 // Sets only a send timeout. The Connect call and the id read that follow are not
                 // bounded by it.
@@ -167,8 +166,7 @@ namespace Welrivio.Driver.Socket
 
         private string ChanId()
         {
-          string id = "(" + m_ipAddress + ":" + m_ipPort + " id: " + m_id + ")";
-          return id;
+          return "(" + m_ipAddress + ":" + m_ipPort + " id: " + m_id + ")";
         }
         /// <summary>
         /// Runs on a thread-pool thread. Handlers therefore run off the caller's thread. A returned

@@ -5,7 +5,7 @@ namespace Welrivio.Driver.Socket
     /// <summary> Class receiving inventories from reader </summary>
     internal class SslEvent : Driver.IEvent, System.IDisposable
     {
-        private EventFound m_delegateAsyncOperations;
+        private EventFound m_eventFound;
         private string m_id;
 
         private System.Net.Sockets.TcpClient m_tcpClient;
@@ -19,12 +19,12 @@ namespace Welrivio.Driver.Socket
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                m_delegateAsyncOperations += value;
+                m_eventFound += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                m_delegateAsyncOperations -= value;
+                m_eventFound -= value;
             }
         }
 
@@ -113,7 +113,7 @@ namespace Welrivio.Driver.Socket
                 StateObject so = new StateObject();
                 so.m_workSsl = m_sslStream;
                 so.m_sb.Append(m_afterHeader);
-                IAsyncResult ar = m_sslStream.BeginRead(so.m_buffer, 0, 1024, new AsyncCallback(this.ReceiveCallback), so);
+                m_sslStream.BeginRead(so.m_buffer, 0, StateObject.BUFFERSIZE, new AsyncCallback(this.ReceiveCallback), so);
                 Welrivio.Log.Logger.LogMessage("RAPID", "SslEvent:Receive() - Started asynchronous receiving " + ChanId());
             }
             catch (Exception e)
@@ -170,19 +170,19 @@ namespace Welrivio.Driver.Socket
 
                     foreach (string message in messages)
                     {
-                        EventFound delegateAsyncOperations = m_delegateAsyncOperations;
-                        if ((delegateAsyncOperations != null) && (message != null) && (message.Trim().Length > 0))
+                        EventFound eventFound = m_eventFound;
+                        if ((eventFound != null) && (message != null) && (message.Trim().Length > 0))
                         {
                             Welrivio.Mapping.EventInfo eventInfo = new Welrivio.Mapping.EventInfo();
 
                             eventInfo.Data = message;
                             eventInfo.IPAddress = m_ipAddress;
-                            delegateAsyncOperations(this, eventInfo);
+                            eventFound(this, eventInfo);
                         }
                     }
 
                     //restart receive
-                    sslStream.BeginRead(so.m_buffer, 0, 1024, new AsyncCallback(this.ReceiveCallback), so);
+                    sslStream.BeginRead(so.m_buffer, 0, StateObject.BUFFERSIZE, new AsyncCallback(this.ReceiveCallback), so);
                 }
                 else
                 {
@@ -196,7 +196,7 @@ namespace Welrivio.Driver.Socket
             catch (System.Net.Sockets.SocketException se)
             {
                 Welrivio.Log.Logger.LogMessage("RAPID", "SslEvent:ReceiveCallback() - Caught SocketException in event channel" + ChanId() + "exc = " + se.Message);
-                if (m_delegateAsyncOperations != null)
+                if (m_eventFound != null)
                 {
                     System.Net.Sockets.SocketError sockErrCode;
 
@@ -205,7 +205,7 @@ namespace Welrivio.Driver.Socket
                     Welrivio.Mapping.EventInfo eventInfo = new Welrivio.Mapping.EventInfo();
                     eventInfo.IPAddress = m_ipAddress;
                     eventInfo.Data = se.Message + ": Socket Error Code:" + sockErrCode.ToString();
-                    m_delegateAsyncOperations(this, eventInfo);
+                    m_eventFound(this, eventInfo);
                 }
             }
             catch (Exception e)
