@@ -191,7 +191,7 @@ namespace Welrivio.Driver
                 // across calls.
                 this.m_bytesReceived = 0;
             }
-            String hostName = Dns.GetHostName().ToString();
+            String hostName = Dns.GetHostName();
             // One listening socket and thread are made per local IPv4 address, so replies arriving
             // on any interface are heard.
             foreach (IPAddress ipAddr in Dns.GetHostEntry(hostName).AddressList)
@@ -453,14 +453,11 @@ namespace Welrivio.Driver
         private void SendRequest(String fInfoStr, String dest)
         {
             Log.Logger.LogMessage("RAPID", "ConnectionDiscovery:SendRequest(" + fInfoStr + ", " + dest + ")");
-            // This buffer is replaced on the next line, so the message length alone decides the
-            // datagram size.
-            Byte[] sendBytes = new Byte[1024];
-            sendBytes = Encoding.ASCII.GetBytes(fInfoStr.ToCharArray());
+            Byte[] sendBytes = Encoding.ASCII.GetBytes(fInfoStr.ToCharArray());
             IPAddress destination = IPAddress.Parse(dest);
             IPEndPoint destEp = new IPEndPoint(destination, CONST_PORT);
 
-            String hostName = Dns.GetHostName().ToString();
+            String hostName = Dns.GetHostName();
             // The request goes out once from each local IPv4 address, so every interface's network
             // hears it; BytesSent grows by the message length per interface.
             foreach(IPAddress ipAddr in Dns.GetHostEntry(hostName).AddressList) 

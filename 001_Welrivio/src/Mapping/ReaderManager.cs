@@ -56,7 +56,7 @@ namespace Welrivio.Mapping
             {
                 try
                 {
-                    return (String)m_dataManager.Get(timestampAllEvents);
+                    return m_dataManager.Get(timestampAllEvents);
                 }
                 catch (Exception e)
                 {
@@ -76,7 +76,7 @@ namespace Welrivio.Mapping
             {
                 try
                 {
-                    return (String)m_dataManager.Get(profileActive);
+                    return m_dataManager.Get(profileActive);
                 }
                 catch (Exception e)
                 {
@@ -102,8 +102,7 @@ namespace Welrivio.Mapping
                 NameValueCollection collection = new NameValueCollection();
                 foreach (string key in response.Keys)
                 {
-                    string res = (string)response[key];
-                    collection.Add(key, (string)res);
+                    collection.Add(key, (string)response[key]);
                 }
                 return collection;
             }
@@ -127,8 +126,7 @@ namespace Welrivio.Mapping
                     Hashtable response = (Hashtable)retVal[i + 1];
                     foreach (string key in response.Keys)
                     {
-                        string res = (string)response[key];
-                        collection.Add(key, (string)res);
+                        collection.Add(key, (string)response[key]);
                     }
                 }
                 return collection;
@@ -681,10 +679,10 @@ namespace Welrivio.Mapping
                     }
                 }
                 strCommand += "'";
-                NameValueCollection parms2;
-                parms2 = new NameValueCollection();
-                parms2["name"] = strCommand;
-                m_dataManager.Exec(triggerEvent, parms2);
+                NameValueCollection args;
+                args = new NameValueCollection();
+                args["name"] = strCommand;
+                m_dataManager.Exec(triggerEvent, args);
                 return true;
             }
             catch (Exception e)
@@ -851,10 +849,10 @@ namespace Welrivio.Mapping
                     }
                 }
                 strCommand += "'";
-                NameValueCollection parms2;
-                parms2 = new NameValueCollection();
-                parms2["name"] = strCommand;
-                m_dataManager.Exec(eventsTrigger, parms2);
+                NameValueCollection args;
+                args = new NameValueCollection();
+                args["name"] = strCommand;
+                m_dataManager.Exec(eventsTrigger, args);
                 return true;
             }
             catch (Exception e)

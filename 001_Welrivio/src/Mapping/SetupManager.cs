@@ -122,7 +122,7 @@ namespace Welrivio.Mapping
                         {
                             // Math.Pow returns a double, which is converted to the flag value. For
                             // j up to 3 the result is exact.
-                            retVal |= (ProtocolsTypes)System.Math.Pow(2, (double)j);
+                            retVal |= (ProtocolsTypes)System.Math.Pow(2, j);
                             break;
                         }
 
