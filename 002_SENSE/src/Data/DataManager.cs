@@ -319,10 +319,10 @@ namespace SENSE.Data
         /// </summary>
         private void EventReceivedHandler( object sender, Welrivio.Mapping.EventInfo eventInfo )
         {
-            Welrivio.Driver.IEvent sender_ = sender as Welrivio.Driver.IEvent;
-            if ( sender_ != null )
+            Welrivio.Driver.IEvent eventChannel = sender as Welrivio.Driver.IEvent;
+            if ( eventChannel != null )
             {
-                string channel = sender_.GetID();
+                string channel = eventChannel.GetID();
                 EventFound eventfound = ( EventFound ) m_eventDelegates[ channel ];
 
                 if ( eventfound != null )

@@ -1,5 +1,5 @@
 using System;
-using welrivio1 = Welrivio.Driver;
+using WelrivioDriver = Welrivio.Driver;
 
 namespace SENSE.Driver
 {
@@ -36,7 +36,7 @@ namespace SENSE.Driver
     /// <summary>
     /// Inner discovery engine. Its event is forwarded through ConnectionFoundHandler.
     /// </summary>
-    private welrivio1.ConnectionDiscovery m_connectionDiscovery;
+    private WelrivioDriver.ConnectionDiscovery m_connectionDiscovery;
 
     /// <summary>
     /// Keep track of how many bytes were received in the last attempt 
@@ -46,11 +46,11 @@ namespace SENSE.Driver
     {
       get 
       {
-        // Returns 0.0 when there is no inner engine. The inner count is widened to double.
+        // Returns 0.0 when there is no inner engine.
         double value = 0.0;
         if (m_connectionDiscovery != null)
         {
-          value = (double)m_connectionDiscovery.BytesReceived;
+          value = m_connectionDiscovery.BytesReceived;
         }
         return (value); 
       }
@@ -66,7 +66,7 @@ namespace SENSE.Driver
         double value = 0.0;
         if (m_connectionDiscovery != null)
         {
-          value = (double)m_connectionDiscovery.BytesSent;
+          value = m_connectionDiscovery.BytesSent;
         }
         return (value);
       }
@@ -86,7 +86,7 @@ namespace SENSE.Driver
           // A new outer list is built on every read, so changes to it never reach the inner
           // engine's list.
           readerList = new ConnectionInfoArgsList();
-          welrivio1.ConnectionInfoArgsList connectionInfoList =
+          WelrivioDriver.ConnectionInfoArgsList connectionInfoList =
             m_connectionDiscovery.ReaderList;
           // Copies one by one, wrapping each inner entry so callers see only the outer types.
           for (int index = 0; index < connectionInfoList.Count; ++index)
@@ -126,11 +126,11 @@ namespace SENSE.Driver
       // Set before the inner engine is built, likely so its logger reads this file. Both
       // constructors must keep this order.
       Welrivio.Log.Logger.s_iniFile = "OEM_log.ini";
-      m_connectionDiscovery = new welrivio1.ConnectionDiscovery();
+      m_connectionDiscovery = new WelrivioDriver.ConnectionDiscovery();
       // Subscribed here so found readers can either be raised to callers or stored in the inner
       // list.
       m_connectionDiscovery.ConnectionFoundEvent +=
-        new welrivio1.ConnectionFound(ConnectionFoundHandler);
+        new WelrivioDriver.ConnectionFound(ConnectionFoundHandler);
     }
     /// <summary>
     /// Constructor
@@ -144,9 +144,9 @@ namespace SENSE.Driver
       // A null address is passed straight through. The doc comment says the driver then listens on
       // all available ports.
       m_connectionDiscovery =
-        new welrivio1.ConnectionDiscovery(listenIpAddress);
+        new WelrivioDriver.ConnectionDiscovery(listenIpAddress);
       m_connectionDiscovery.ConnectionFoundEvent +=
-        new welrivio1.ConnectionFound(ConnectionFoundHandler);
+        new WelrivioDriver.ConnectionFound(ConnectionFoundHandler);
     }
     /// <summary>
     /// Search for any available connections or refresh status if already 
@@ -216,7 +216,7 @@ namespace SENSE.Driver
       {
         // A null connectioninfo throws NullReferenceException here, which is caught and rethrown
         // as ConnectionException.
-        return (m_connectionDiscovery.Update((welrivio1.ConnectionInfoArgs)
+        return (m_connectionDiscovery.Update((WelrivioDriver.ConnectionInfoArgs)
           connectioninfo.Data, multicastIpAddress));
       }
       catch (Exception e)
@@ -259,7 +259,7 @@ namespace SENSE.Driver
       {
         // Same wrapping as Update. A false return is passed back unchanged, while exceptions
         // become ConnectionException.
-        return (m_connectionDiscovery.EncryptUpdate((welrivio1.ConnectionInfoArgs)
+        return (m_connectionDiscovery.EncryptUpdate((WelrivioDriver.ConnectionInfoArgs)
           connectioninfo.Data, multicastIpAddress));
       }
       catch (Exception e)
@@ -311,7 +311,7 @@ namespace SENSE.Driver
     /// </summary>
     /// <param name="sender">Object reporting connection found event.</param>
     /// <param name="e">Structure with information about connection found event.</param>
-    public void ConnectionFoundHandler(Object sender, welrivio1.ConnectionInfoArgs e)
+    public void ConnectionFoundHandler(Object sender, WelrivioDriver.ConnectionInfoArgs e)
     {
       // A subscriber receives the reader instead of it being added to the inner list. ReaderList
       // then holds only readers found while nobody was subscribed.

@@ -1,6 +1,6 @@
 using System;
 using Welrivio.Driver;
-using welrivio1 = Welrivio.Driver;
+using WelrivioDriver = Welrivio.Driver;
 
 namespace SENSE.Driver
 {
@@ -16,7 +16,7 @@ namespace SENSE.Driver
     /// Wrapped list from the inner driver. Every public member checks it for null before use, so a
     /// null field reads as an empty list rather than failing.
     /// </summary>
-    private welrivio1.ConnectionInfoArgsList m_connectionInfoList;
+    private WelrivioDriver.ConnectionInfoArgsList m_connectionInfoList;
     /// <summary>
     /// The number of connection information objects in the list.
     /// </summary>
@@ -28,8 +28,7 @@ namespace SENSE.Driver
         int count = 0;
         if (m_connectionInfoList != null)
         {
-          // The inner count is cast to int, so the inner type may differ from int.
-          count = (int)m_connectionInfoList.Count;
+          count = m_connectionInfoList.Count;
         }
         return (count);
       }

@@ -1,5 +1,5 @@
 using System;
-using welrivio1 = Welrivio.Mapping;
+using WelrivioMapping = Welrivio.Mapping;
 
 namespace SENSE.Mapping
 {
@@ -14,7 +14,7 @@ namespace SENSE.Mapping
     /// Inner DIO manager. Getters return null when it is null, while setters throw
     /// ConnectionException.
     /// </summary>
-    private welrivio1.DioManager m_dioManager;
+    private WelrivioMapping.DioManager m_dioManager;
 
     #endregion DIO Manager (Private)
     /// <summary>
@@ -62,7 +62,7 @@ namespace SENSE.Mapping
           // Any other failure becomes ConnectionException.
           m_dioManager.Debounce1 = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           // Only the message is kept. Details are rebuilt from the message in the outer exception.
           throw new ReaderException(re.Message);
@@ -98,7 +98,7 @@ namespace SENSE.Mapping
         {
           m_dioManager.Debounce2 = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -133,7 +133,7 @@ namespace SENSE.Mapping
         {
           m_dioManager.Debounce3 = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -168,7 +168,7 @@ namespace SENSE.Mapping
         {
           m_dioManager.Debounce4 = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -204,7 +204,7 @@ namespace SENSE.Mapping
           // Same error mapping as the debounce setters.
           m_dioManager.In1 = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -239,7 +239,7 @@ namespace SENSE.Mapping
         {
           m_dioManager.In2 = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -274,7 +274,7 @@ namespace SENSE.Mapping
         {
           m_dioManager.In3 = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -309,7 +309,7 @@ namespace SENSE.Mapping
         {
           m_dioManager.In4 = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -347,7 +347,7 @@ namespace SENSE.Mapping
           // Writing all ports at once goes through the inner manager, so its parsing rules apply.
           m_dioManager.InAll = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -384,7 +384,7 @@ namespace SENSE.Mapping
           // ReaderException.
           m_dioManager.InAlarmLogicLevel1 = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -419,7 +419,7 @@ namespace SENSE.Mapping
         {
           m_dioManager.InAlarmLogicLevel2 = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -454,7 +454,7 @@ namespace SENSE.Mapping
         {
           m_dioManager.InAlarmLogicLevel3 = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -489,7 +489,7 @@ namespace SENSE.Mapping
         {
           m_dioManager.InAlarmLogicLevel4 = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -526,7 +526,7 @@ namespace SENSE.Mapping
           // values are accepted.
           m_dioManager.InAlarmTimeout1 = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -561,7 +561,7 @@ namespace SENSE.Mapping
         {
           m_dioManager.InAlarmTimeout2 = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -596,7 +596,7 @@ namespace SENSE.Mapping
         {
           m_dioManager.InAlarmTimeout3 = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -631,7 +631,7 @@ namespace SENSE.Mapping
         {
           m_dioManager.InAlarmTimeout4 = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -667,7 +667,7 @@ namespace SENSE.Mapping
           // Output values are passed through unchanged. Their format is set by the inner manager.
           m_dioManager.Out1 = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -702,7 +702,7 @@ namespace SENSE.Mapping
         {
           m_dioManager.Out2 = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -737,7 +737,7 @@ namespace SENSE.Mapping
         {
           m_dioManager.Out3 = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -772,7 +772,7 @@ namespace SENSE.Mapping
         {
           m_dioManager.Out4 = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -809,7 +809,7 @@ namespace SENSE.Mapping
           // One write covers every output port, with the same error mapping as the single ports.
           m_dioManager.OutAll = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -826,7 +826,7 @@ namespace SENSE.Mapping
     public DioManager(SENSE.Data.DataManager dataManager)
     {
       // A null dataManager throws NullReferenceException here without being wrapped.
-      m_dioManager = new welrivio1.DioManager((Welrivio.Data.DataManager)
+      m_dioManager = new WelrivioMapping.DioManager((Welrivio.Data.DataManager)
         dataManager.Data);
     }
     /// <summary>

@@ -1,5 +1,5 @@
 using System;
-using welrivio1 = Welrivio.Mapping;
+using WelrivioMapping = Welrivio.Mapping;
 
 namespace SENSE.Mapping {
   /// <summary>
@@ -13,7 +13,7 @@ namespace SENSE.Mapping {
     /// Inner exception rebuilt from the message only. ErrorMessage and ErrorDescription come from
     /// it.
     /// </summary>
-    private welrivio1.ReaderException m_readerException;
+    private WelrivioMapping.ReaderException m_readerException;
 
     #endregion Reader Exception
 
@@ -41,7 +41,7 @@ namespace SENSE.Mapping {
     public ReaderException(string errorMessage)
       : base(errorMessage) {
       // Built from the same message as the base Message, so both report the same text.
-      m_readerException = new welrivio1.ReaderException(errorMessage);
+      m_readerException = new WelrivioMapping.ReaderException(errorMessage);
     }
   }
 }

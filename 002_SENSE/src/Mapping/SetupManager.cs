@@ -1,5 +1,5 @@
 using System;
-using welrivio1 = Welrivio.Mapping;
+using WelrivioMapping = Welrivio.Mapping;
 
 namespace SENSE.Mapping
 {
@@ -90,7 +90,7 @@ namespace SENSE.Mapping
     /// Inner setup manager. Getters return null or INVALID/NONE when it is null, while setters
     /// throw.
     /// </summary>
-    private welrivio1.SetupManager m_setupManager;
+    private WelrivioMapping.SetupManager m_setupManager;
 
     #endregion Setup Manager (Private)
     /// <summary>
@@ -137,7 +137,7 @@ namespace SENSE.Mapping
           // to ConnectionException.
           m_setupManager.DefaultLoginLevel = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           // Only the message is carried over. ErrorDescription on the new exception comes from a
           // fresh inner exception built from that message.
@@ -174,7 +174,7 @@ namespace SENSE.Mapping
         {
           m_setupManager.InstallType = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -209,7 +209,7 @@ namespace SENSE.Mapping
         {
           m_setupManager.Region = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -244,7 +244,7 @@ namespace SENSE.Mapping
         {
           m_setupManager.SubRegion = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -324,7 +324,7 @@ namespace SENSE.Mapping
         {
           m_setupManager.AdvancedPreferredFrequencies = value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -341,7 +341,7 @@ namespace SENSE.Mapping
     public static OperatingModeTypes ConvertToOperatingModeTypes(string value)
     {
       // Call the inner class for processing
-      return ((OperatingModeTypes)welrivio1.SetupManager.ConvertToOperatingModeTypes(value));
+      return ((OperatingModeTypes)WelrivioMapping.SetupManager.ConvertToOperatingModeTypes(value));
     }
     /// <summary>
     /// Gets/Sets Operating mode
@@ -370,9 +370,9 @@ namespace SENSE.Mapping
         {
           // INVALID is passed through as is. Whether it is rejected is decided by the inner
           // manager.
-          m_setupManager.OperatingMode = (welrivio1.SetupManager.OperatingModeTypes)value;
+          m_setupManager.OperatingMode = (WelrivioMapping.SetupManager.OperatingModeTypes)value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -388,7 +388,7 @@ namespace SENSE.Mapping
     public static TagVolumeTypes ConvertToTagVolumeTypes(string value)
     {
       // Call the inner class to do the work
-      return ((TagVolumeTypes)welrivio1.SetupManager.ConvertToTagVolumeTypes(value));
+      return ((TagVolumeTypes)WelrivioMapping.SetupManager.ConvertToTagVolumeTypes(value));
     }
     /// <summary>
     /// Gets/Sets Tag density (the expected number of tags per reader in the wild).
@@ -413,9 +413,9 @@ namespace SENSE.Mapping
         }
         try
         {
-          m_setupManager.TagVolume = (welrivio1.SetupManager.TagVolumeTypes)value;
+          m_setupManager.TagVolume = (WelrivioMapping.SetupManager.TagVolumeTypes)value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -431,7 +431,7 @@ namespace SENSE.Mapping
     /// </summary>
     public static ProtocolsTypes ConvertToProtocolsTypes(string value)
     {
-      return ((ProtocolsTypes)welrivio1.SetupManager.ConvertToProtocolsTypes(value));
+      return ((ProtocolsTypes)WelrivioMapping.SetupManager.ConvertToProtocolsTypes(value));
     }
     /// <summary>
     /// Gets/Sets Current protocols loaded in reader.
@@ -458,9 +458,9 @@ namespace SENSE.Mapping
         }
         try
         {
-          m_setupManager.Protocols = (welrivio1.SetupManager.ProtocolsTypes)value;
+          m_setupManager.Protocols = (WelrivioMapping.SetupManager.ProtocolsTypes)value;
         }
-        catch (welrivio1.ReaderException re)
+        catch (WelrivioMapping.ReaderException re)
         {
           throw new ReaderException(re.Message);
         }
@@ -493,7 +493,7 @@ namespace SENSE.Mapping
     {
       // A null dataManager throws NullReferenceException here. It is not wrapped, unlike the
       // errors from other members.
-      m_setupManager = new welrivio1.SetupManager((Welrivio.Data.DataManager)
+      m_setupManager = new WelrivioMapping.SetupManager((Welrivio.Data.DataManager)
         dataManager.Data);
     }
     /// <summary>
